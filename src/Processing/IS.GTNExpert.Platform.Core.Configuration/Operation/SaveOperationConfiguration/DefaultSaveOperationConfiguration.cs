@@ -1,0 +1,10 @@
+namespace IS.GTNExpert.Platform.Core.Configuration.Operation.SaveOperationConfiguration
+{
+    public class DefaultSaveOperationConfiguration : BaseSaveOperationConfiguration
+    {
+        public DefaultSaveOperationConfiguration() : base()
+        {
+
+        }
+    }
+}
