@@ -9,18 +9,13 @@ namespace IS.GTNExpert.Platform.Core.Configuration.Helper
     {
         public List<Type> GetClass(string namespaceStr)
         {
-            Assembly asm = Assembly.GetExecutingAssembly();
-
-            var types = asm.GetTypes()
+            return Assembly.GetExecutingAssembly().GetTypes()
                 .Where(t => t.Namespace == namespaceStr)
                 .ToList();
-            return types;
         }
         public List<Type> GetClass()
         {
-            Assembly asm = Assembly.GetExecutingAssembly();
-            var types = asm.GetTypes().ToList();
-            return types;
+            return Assembly.GetExecutingAssembly().GetTypes().ToList();
         }
     }
 }
